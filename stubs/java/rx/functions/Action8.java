@@ -1,0 +1,6 @@
+// Stand-in for RxJava 1.x rx.functions.Action8: an action of 8 argument(s).
+package rx.functions;
+
+public interface Action8<T1, T2, T3, T4, T5, T6, T7, T8> extends Action {
+    void call(T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6, T7 t7, T8 t8);
+}
