@@ -36,13 +36,17 @@ namespace Android.Runtime {
 				Jni.DeleteGlobalRef (handle);
 		}
 
-		public static IntPtr FindClass (string classname)
+		// As on Android, the class comes back as a global reference.
+		public static IntPtr FindClass (string classname) => Peers.GlobalClass (classname);
+
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
 		{
-			var g = Peers.GlobalClass (classname);
-			return Jni.NewLocalRef (g);
+			if (cachedJniClassHandle == IntPtr.Zero)
+				cachedJniClassHandle = Peers.GlobalClass (classname);
+			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type) => Jni.NewLocalRef (Peers.ClassForManagedType (type));
+		public static IntPtr FindClass (Type type) => Peers.ClassForManagedType (type);
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => Jni.GetObjectClass (jobject);
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => Jni.IsInstanceOf (obj, clazz);

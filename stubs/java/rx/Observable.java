@@ -658,7 +658,7 @@ public class Observable<T> {
         return wrap(source.groupBy(fn(keySelector), fn(elementSelector)).map(g -> new Observable<R>(g)));
     }
 
-    public final <R> Observable<R> scan(Func2<R, ? super T, R> accumulator) {
+    public final Observable<T> scan(Func2<T, T, T> accumulator) {
         return wrap(source.scan(fn2(accumulator)));
     }
 
@@ -1151,15 +1151,15 @@ public class Observable<T> {
     }
 
     public final Observable<T> sample(long period, TimeUnit unit) {
-        return wrap(source.sample(period, unit, computation()));
+        return wrap(source.sample(period, unit, computation(), true));
     }
 
     public final Observable<T> sample(long period, TimeUnit unit, Scheduler scheduler) {
-        return wrap(source.sample(period, unit, sch(scheduler)));
+        return wrap(source.sample(period, unit, sch(scheduler), true));
     }
 
     public final <U> Observable<T> sample(Observable<U> sampler) {
-        return wrap(source.sample(src(sampler)));
+        return wrap(source.sample(src(sampler), true));
     }
 
     public final Observable<T> throttleLast(long intervalDuration, TimeUnit unit) {
@@ -1215,15 +1215,19 @@ public class Observable<T> {
             s = BackpressureOverflowStrategy.ERROR;
         }
         final Action0 action = onOverflow;
-        Flowable<Object> f = source.onBackpressureBuffer(capacity, () -> {
+        io.reactivex.rxjava3.functions.Action overflow = () -> {
             if (action != null) {
                 action.call();
             }
-        }, s);
+        };
+        Flowable<Object> f;
         if (s == BackpressureOverflowStrategy.ERROR) {
-            f = f.onErrorResumeNext(e -> Flowable.error(
+            int cap = (int) Math.min(capacity, Integer.MAX_VALUE);
+            f = source.onBackpressureBuffer(cap, overflow).onErrorResumeNext(e -> Flowable.error(
                     e instanceof io.reactivex.rxjava3.exceptions.MissingBackpressureException
                             ? new rx.exceptions.MissingBackpressureException("Overflowed buffer of " + capacity) : e));
+        } else {
+            f = source.onBackpressureBuffer(capacity, overflow, s);
         }
         return wrap(f);
     }
