@@ -1,10 +1,7 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Android.App;
 using Java.Lang;
-using Java.Nio;
-using Javax.Microedition.Khronos.Egl;
 
 namespace RX
 {

@@ -102,6 +102,14 @@ namespace Square.Retrofit
 		}
 #pragma warning restore 0169
 		IntPtr id_handleError_Lretrofit_RetrofitError_;
+		public unsafe Java.Lang.Object HandleError (global::Square.Retrofit.RetrofitError cause)
+		{
+			if (id_handleError_Lretrofit_RetrofitError_ == IntPtr.Zero)
+				id_handleError_Lretrofit_RetrofitError_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Lretrofit/RetrofitError;)Ljava/lang/Throwable;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (cause);
+			return global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_handleError_Lretrofit_RetrofitError_, __args), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 	[Register ("retrofit/Profiler$RequestInformation", DoNotGenerateAcw=true)]
@@ -298,6 +306,17 @@ namespace Square.Retrofit
 		}
 #pragma warning restore 0169
 		IntPtr id_afterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_;
+		public unsafe void AfterCall (global::Square.Retrofit.ProfilerRequestInformation p0, long p1, int p2, Java.Lang.Object p3)
+		{
+			if (id_afterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_ == IntPtr.Zero)
+				id_afterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "afterCall", "(Lretrofit/Profiler$RequestInformation;JILjava/lang/Object;)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallVoidMethod (Handle, id_afterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_, __args);
+		}
 	
 		static Delegate cb_beforeCall;
 #pragma warning disable 0169
@@ -406,6 +425,22 @@ namespace Square.Retrofit
 		}
 #pragma warning restore 0169
 		IntPtr id_addEncodedPathParam_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe void AddEncodedPathParam (string nameValue, string value)
+		{
+			if (id_addEncodedPathParam_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_addEncodedPathParam_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addEncodedPathParam", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_nameValue = JNIEnv.NewString (nameValue);
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_nameValue);
+				__args [1] = new JValue (native_value);
+				JNIEnv.CallVoidMethod (Handle, id_addEncodedPathParam_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_nameValue);
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
 	
 		static Delegate cb_addEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -425,6 +460,22 @@ namespace Square.Retrofit
 		}
 #pragma warning restore 0169
 		IntPtr id_addEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe void AddEncodedQueryParam (string nameValue, string value)
+		{
+			if (id_addEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_addEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addEncodedQueryParam", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_nameValue = JNIEnv.NewString (nameValue);
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_nameValue);
+				__args [1] = new JValue (native_value);
+				JNIEnv.CallVoidMethod (Handle, id_addEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_nameValue);
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
 	
 		static Delegate cb_addHeader_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -444,6 +495,22 @@ namespace Square.Retrofit
 		}
 #pragma warning restore 0169
 		IntPtr id_addHeader_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe void AddHeader (string nameValue, string value)
+		{
+			if (id_addHeader_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_addHeader_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addHeader", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_nameValue = JNIEnv.NewString (nameValue);
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_nameValue);
+				__args [1] = new JValue (native_value);
+				JNIEnv.CallVoidMethod (Handle, id_addHeader_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_nameValue);
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
 	
 		static Delegate cb_addPathParam_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -463,6 +530,22 @@ namespace Square.Retrofit
 		}
 #pragma warning restore 0169
 		IntPtr id_addPathParam_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe void AddPathParam (string nameValue, string value)
+		{
+			if (id_addPathParam_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_addPathParam_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addPathParam", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_nameValue = JNIEnv.NewString (nameValue);
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_nameValue);
+				__args [1] = new JValue (native_value);
+				JNIEnv.CallVoidMethod (Handle, id_addPathParam_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_nameValue);
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
 	
 		static Delegate cb_addQueryParam_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -482,6 +565,22 @@ namespace Square.Retrofit
 		}
 #pragma warning restore 0169
 		IntPtr id_addQueryParam_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe void AddQueryParam (string nameValue, string value)
+		{
+			if (id_addQueryParam_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_addQueryParam_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addQueryParam", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_nameValue = JNIEnv.NewString (nameValue);
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_nameValue);
+				__args [1] = new JValue (native_value);
+				JNIEnv.CallVoidMethod (Handle, id_addQueryParam_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_nameValue);
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='retrofit']/interface[@name='RequestInterceptor']"
@@ -599,5 +698,13 @@ namespace Square.Retrofit
 		}
 #pragma warning restore 0169
 		IntPtr id_intercept_Lretrofit_RequestInterceptor_RequestFacade_;
+		public unsafe void Intercept (global::Square.Retrofit.IRequestInterceptorRequestFacade request)
+		{
+			if (id_intercept_Lretrofit_RequestInterceptor_RequestFacade_ == IntPtr.Zero)
+				id_intercept_Lretrofit_RequestInterceptor_RequestFacade_ = JNIEnv.GetMethodID (class_ref, "intercept", "(Lretrofit/RequestInterceptor$RequestFacade;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (request);
+			JNIEnv.CallVoidMethod (Handle, id_intercept_Lretrofit_RequestInterceptor_RequestFacade_, __args);
+		}
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace RX.Functions {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='rx.functions']/interface[@name='FuncN']"
-	[Android.Runtime.Register("rx/functions/FuncN", "", "RX.Functions.IFuncNInvoker")]
+	[global::Android.Runtime.Register("rx/functions/FuncN", "", "RX.Functions.IFuncNInvoker")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"R"})]
 	public interface IFuncN : global::RX.Functions.IFunction {
 		

@@ -38,7 +38,7 @@ namespace RX.Plugins
 		}
 
 		[Register (".ctor", "()V", "")]
-		public RxJavaCompletableExecutionHook () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RxJavaCompletableExecutionHook () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creation when Java has already built the object and is activating this peer, so
 			// the peer keeps exactly one Java instance.

@@ -46,7 +46,7 @@ namespace RX.Plugins
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='rx.plugins']/class[@name='RxJavaErrorHandler']/constructor" __PROTECTED__
 		[Register (".ctor", "()V", "")]
-		public RxJavaErrorHandler () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RxJavaErrorHandler () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the Java object already exists, because Java constructed it
 			// and is activating the managed peer. Creating a second instance here would break that

@@ -40,7 +40,7 @@ namespace RX.Plugins
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='rx.plugins']/class[@name='RxJavaObservableExecutionHook']/constructor" __PROTECTED__
 		[Register (".ctor", "()V", "")]
-		public RxJavaObservableExecutionHook () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RxJavaObservableExecutionHook () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The handle is already set when Java created the object first and is only activating
 			// this managed peer, so no second Java object is made.

@@ -6,7 +6,7 @@ namespace RX.Schedulers
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='rx.schedulers']/class[@name='Schedulers']"
     [global::Android.Runtime.Register ("rx/schedulers/Schedulers", DoNotGenerateAcw=true)]
-    public sealed class Schedulers : global::Java.Lang.Object
+    public sealed partial class Schedulers : global::Java.Lang.Object
     {
         /// <summary>
         /// Binds to rx/schedulers/Schedulers. Every member shown is static and goes through

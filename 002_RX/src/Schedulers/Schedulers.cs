@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace RX.Schedulers {
 	partial class Schedulers {
+#if false
         // Metadata is missing TrampolineScheduler being returned from the method....
         [global::System.Obsolete (@"replaced by Schedulers.trampoline()")]
 		public static unsafe new global::RX.Schedulers.TrampolineScheduler? Immediate ()
@@ -12,6 +13,7 @@ namespace RX.Schedulers {
 			// TrampolineScheduler, so the handle is reinterpreted under that wrapper type.
 			return global::Java.Lang.Object.GetObject<RX.Schedulers.TrampolineScheduler> (_members.StaticMethods.InvokeObjectMethod ("immediate.()Lrx/schedulers/ImmediateScheduler;", null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
+#endif
 
         [global::System.Obsolete ("This method is no longer necessary as this is the default.")]
         public unsafe static EventLoopsScheduler? EventLoops()

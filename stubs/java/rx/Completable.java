@@ -25,6 +25,6 @@ public class Completable {
     final CompletableOnSubscribe onSubscribe;
 
     protected Completable(CompletableOnSubscribe onSubscribe) {
-        this.onSubscribe = onSubscribe;
+        this.onSubscribe = rx.plugins.RxJavaPlugins.getInstance().getCompletableExecutionHook().onCreate(onSubscribe);
     }
 }

@@ -323,7 +323,7 @@ public class Observable<T> {
         if (count < 0) {
             throw new IllegalArgumentException("Count can not be negative");
         }
-        if (start > Integer.MAX_VALUE - count + 1) {
+        if (count > 0 && (long) start + (count - 1) > Integer.MAX_VALUE) {
             throw new IllegalArgumentException("start + count can not exceed Integer.MAX_VALUE");
         }
         return wrap(Flowable.range(start, count));
@@ -1223,7 +1223,7 @@ public class Observable<T> {
         Flowable<Object> f;
         if (s == BackpressureOverflowStrategy.ERROR) {
             int cap = (int) Math.min(capacity, Integer.MAX_VALUE);
-            f = source.onBackpressureBuffer(cap, overflow).onErrorResumeNext(e -> Flowable.error(
+            f = source.onBackpressureBuffer(cap, true, false, overflow).onErrorResumeNext(e -> Flowable.error(
                     e instanceof io.reactivex.rxjava3.exceptions.MissingBackpressureException
                             ? new rx.exceptions.MissingBackpressureException("Overflowed buffer of " + capacity) : e));
         } else {

@@ -119,22 +119,24 @@ public final class Rx3 {
 
     /** Subscribes a SingleSubscriber to a Single: runs the Single's body with it. */
     public static <T> Subscription subscribe(Single<T> single, SingleSubscriber<? super T> subscriber) {
+        rx.plugins.RxJavaSingleExecutionHook hook = rx.plugins.RxJavaPlugins.getInstance().getSingleExecutionHook();
         try {
             single.onSubscribe.call(subscriber);
         } catch (Throwable e) {
             Exceptions.throwIfFatal(e);
-            subscriber.onError(e);
+            subscriber.onError(hook.onSubscribeError(e));
         }
-        return subscriber;
+        return hook.onSubscribeReturn(subscriber);
     }
 
     /** Subscribes a CompletableSubscriber to a Completable: runs the Completable's body with it. */
     public static void subscribe(Completable completable, Completable.CompletableSubscriber subscriber) {
+        rx.plugins.RxJavaCompletableExecutionHook hook = rx.plugins.RxJavaPlugins.getInstance().getCompletableExecutionHook();
         try {
-            completable.onSubscribe.call(subscriber);
+            hook.onSubscribeStart(completable, completable.onSubscribe).call(subscriber);
         } catch (Throwable e) {
             Exceptions.throwIfFatal(e);
-            subscriber.onError(e);
+            subscriber.onError(hook.onSubscribeError(e));
         }
     }
 
@@ -182,14 +184,24 @@ public final class Rx3 {
         return inner;
     }
 
-    /** Calls the rx.plugins observable execution hook. */
+    /** Calls the rx.plugins hooks, as rx 1.x's subscribe paths do. */
     static final class Hooks {
         static Throwable onSubscribeError(Throwable e) {
-            return e;
+            return rx.plugins.RxJavaPlugins.getInstance().getObservableExecutionHook().onSubscribeError(e);
         }
 
         static Subscription onSubscribeReturn(Subscription s) {
-            return s;
+            return rx.plugins.RxJavaPlugins.getInstance().getObservableExecutionHook().onSubscribeReturn(s);
+        }
+
+        /** Tells the registered error handler of an error on its way to a subscriber; the handler's own failure is ignored. */
+        static void handleError(Throwable e) {
+            try {
+                rx.plugins.RxJavaPlugins.getInstance().getErrorHandler().handleError(e);
+            } catch (Throwable pluginException) {
+                System.err.println("RxJavaErrorHandler threw an Exception. It shouldn't. => " + pluginException.getMessage());
+                pluginException.printStackTrace();
+            }
         }
     }
 
@@ -280,6 +292,7 @@ public final class Rx3 {
             }
             done = true;
             e = error(e);
+            Hooks.handleError(e);
             try {
                 actual.onError(e);
             } catch (OnErrorNotImplementedException x) {
@@ -328,6 +341,7 @@ public final class Rx3 {
                 }
                 return;
             }
+            Hooks.handleError(x);
             Thread t = Thread.currentThread();
             Thread.UncaughtExceptionHandler h = t.getUncaughtExceptionHandler();
             if (h != null) {

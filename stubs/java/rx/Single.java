@@ -11,6 +11,6 @@ public class Single<T> {
     final OnSubscribe<T> onSubscribe;
 
     protected Single(OnSubscribe<T> f) {
-        this.onSubscribe = f;
+        this.onSubscribe = rx.plugins.RxJavaPlugins.getInstance().getSingleExecutionHook().onCreate(f);
     }
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace RX.Internal.Schedulers {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='rx.internal.schedulers']/interface[@name='SchedulerLifecycle']"
-	[Android.Runtime.Register("rx/internal/schedulers/SchedulerLifecycle", "", "RX.Internal.Schedulers.ISchedulerLifecycleInvoker")]
+	[global::Android.Runtime.Register("rx/internal/schedulers/SchedulerLifecycle", "", "RX.Internal.Schedulers.ISchedulerLifecycleInvoker")]
 	public interface ISchedulerLifecycle : global::Android.Runtime.IJavaObject {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='rx.internal.schedulers']/interface[@name='SchedulerLifecycle']/method[@name='shutdown' and count(parameter)=0]"

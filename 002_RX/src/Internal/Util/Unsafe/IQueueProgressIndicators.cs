@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace RX.Internal.Util.Unsafe {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='rx.internal.util.unsafe']/interface[@name='QueueProgressIndicators']"
-	[Android.Runtime.Register("rx/internal/util/unsafe/QueueProgressIndicators", "", "RX.Internal.Util.Unsafe.IQueueProgressIndicatorsInvoker")]
+	[global::Android.Runtime.Register("rx/internal/util/unsafe/QueueProgressIndicators", "", "RX.Internal.Util.Unsafe.IQueueProgressIndicatorsInvoker")]
 	public interface IQueueProgressIndicators : global::Android.Runtime.IJavaObject {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='rx.internal.util.unsafe']/interface[@name='QueueProgressIndicators']/method[@name='currentConsumerIndex' and count(parameter)=0]"

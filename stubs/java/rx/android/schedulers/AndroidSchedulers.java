@@ -33,10 +33,6 @@ public final class AndroidSchedulers {
         }
     }
 
-    private AndroidSchedulers(Void unused) {
-        mainThreadScheduler = null;
-    }
-
     /** A scheduler running work on the main thread (the main Looper's). */
     public static Scheduler mainThread() {
         return getInstance().mainThreadScheduler;

@@ -1,7 +1,9 @@
 // Stand-in helper (not part of RxJava 1.x's API): the RxJava 3 side of the blocking operators of this rx 1.x stand-in.
 package rx.internal.operators;
 
+import java.util.ArrayList;
 import java.util.Iterator;
+import java.util.List;
 
 import io.reactivex.rxjava3.core.Flowable;
 import rx.Observable;
@@ -17,6 +19,15 @@ public final class BlockingSupport {
             throw new NullPointerException("observable is null");
         }
         return Rx3.flowable(o).onErrorResumeNext(e -> Flowable.error(Rx3.error(e)));
+    }
+
+    /** The items of an RxJava 3 buffer, unboxed. */
+    public static List<Object> unboxList(List<Object> list) {
+        List<Object> r = new ArrayList<Object>(list.size());
+        for (Object o : list) {
+            r.add(Rx3.unbox(o));
+        }
+        return r;
     }
 
     /** An Iterable whose iterators unbox what the RxJava 3 iterable's iterators give. */

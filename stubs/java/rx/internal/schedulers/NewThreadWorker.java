@@ -16,6 +16,7 @@ import rx.Scheduler;
 import rx.Subscription;
 import rx.functions.Action0;
 import rx.internal.util.RxThreadFactory;
+import rx.internal.util.SubscriptionList;
 import rx.plugins.RxJavaPlugins;
 import rx.plugins.RxJavaSchedulersHook;
 import rx.subscriptions.CompositeSubscription;
@@ -111,6 +112,14 @@ public class NewThreadWorker extends Scheduler.Worker implements Subscription {
 
     /** As scheduleActual(action, delayTime, unit), the action also being added to (and leaving when done) parent. */
     public ScheduledAction scheduleActual(Action0 action, long delayTime, TimeUnit unit, CompositeSubscription parent) {
+        ScheduledAction run = new ScheduledAction(schedulersHook.onSchedule(action), parent);
+        parent.add(run);
+        run.add(submit(run, delayTime, unit));
+        return run;
+    }
+
+    /** As scheduleActual(action, delayTime, unit), the action also being added to (and leaving when done) parent. */
+    public ScheduledAction scheduleActual(Action0 action, long delayTime, TimeUnit unit, SubscriptionList parent) {
         ScheduledAction run = new ScheduledAction(schedulersHook.onSchedule(action), parent);
         parent.add(run);
         run.add(submit(run, delayTime, unit));

@@ -1,5 +1,5 @@
 // Stand-in for RxJava 1.x rx.internal.schedulers.ScheduledAction: a Runnable of an Action0 that can be unsubscribed
-// (cancelling its Future and leaving its parent CompositeSubscription).
+// (cancelling its Future and leaving its parent CompositeSubscription or SubscriptionList).
 package rx.internal.schedulers;
 
 import java.util.concurrent.Future;
@@ -7,20 +7,22 @@ import java.util.concurrent.atomic.AtomicBoolean;
 
 import rx.Subscription;
 import rx.functions.Action0;
+import rx.internal.util.SubscriptionList;
 import rx.subscriptions.CompositeSubscription;
 
 public final class ScheduledAction implements Runnable, Subscription {
     private final Action0 action;
-    private final CompositeSubscription parent;
+    private final Subscription parent;
     private final AtomicBoolean unsubscribed = new AtomicBoolean();
     private volatile Future<?> future;
     private volatile Thread runner;
 
     ScheduledAction(Action0 action) {
-        this(action, null);
+        this(action, (Subscription) null);
     }
 
-    ScheduledAction(Action0 action, CompositeSubscription parent) {
+    /** parent: a CompositeSubscription or SubscriptionList the action leaves when done or unsubscribed, or null. */
+    ScheduledAction(Action0 action, Subscription parent) {
         this.action = action;
         this.parent = parent;
     }
@@ -64,8 +66,10 @@ public final class ScheduledAction implements Runnable, Subscription {
             if (runner != Thread.currentThread()) {
                 cancel(f);
             }
-            if (parent != null) {
-                parent.remove(this);
+            if (parent instanceof CompositeSubscription) {
+                ((CompositeSubscription) parent).remove(this);
+            } else if (parent instanceof SubscriptionList) {
+                ((SubscriptionList) parent).remove(this);
             }
         }
     }

@@ -58,7 +58,7 @@ namespace Org.Joda.Time.Format {
 		/// Protected, so only a subclass can create a new Java instance through this path.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		protected ISODateTimeFormat ()
+		protected unsafe ISODateTimeFormat ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have attached a Java object; creating a

@@ -42,7 +42,7 @@ namespace Org.Joda.Time.Format {
 		/// otherwise builds the Java object and binds it before the Java constructor runs.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		protected ISOPeriodFormat ()
+		protected unsafe ISOPeriodFormat ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

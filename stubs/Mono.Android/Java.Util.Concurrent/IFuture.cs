@@ -1,0 +1,20 @@
+// Stand-in for Mono.Android's binding of java.util.concurrent.Future: the interface and its
+// invoker (002_RX hands Futures on; it calls none of their members).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Util.Concurrent {
+
+	[Register ("java/util/concurrent/Future", "", "Java.Util.Concurrent.IFutureInvoker")]
+	[JavaTypeParameters (new string [] { "V" })]
+	public partial interface IFuture : IJavaObject, IJavaPeerable { }
+
+	[Register ("java/util/concurrent/Future", DoNotGenerateAcw = true)]
+	internal partial class IFutureInvoker : Java.Lang.Object, IFuture {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/concurrent/Future", typeof (IFutureInvoker));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		public IFutureInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

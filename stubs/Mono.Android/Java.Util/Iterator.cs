@@ -1,0 +1,20 @@
+// Stand-in for Mono.Android's binding of java.util.Iterator: the interface and its invoker
+// (002_RX hands Iterators back; it calls none of their members).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Util {
+
+	[Register ("java/util/Iterator", "", "Java.Util.IIteratorInvoker")]
+	[JavaTypeParameters (new string [] { "E" })]
+	public partial interface IIterator : IJavaObject, IJavaPeerable { }
+
+	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
+	internal partial class IIteratorInvoker : Java.Lang.Object, IIterator {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Iterator", typeof (IIteratorInvoker));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
