@@ -1,6 +1,7 @@
 // A short run through each part of the bindings, printing what the Java side computed.
 using System;
 using Org.Joda.Time;
+using DateTime = Org.Joda.Time.DateTime;
 
 static class Program {
 	static void Main ()
