@@ -35,7 +35,7 @@ namespace Seldafen
 		/// Static accessor. Its connector string is empty because static members cannot be
 		/// overridden, so no native callback is ever registered for them.
 		/// </summary>
-		public static global::Seldafen.CSUserSession Instance {
+		public static unsafe global::Seldafen.CSUserSession Instance {
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/seldafen/sdk/CSUserSession;", "")]
 			get {
 				// Method key in the form "name.descriptor", used by _members to find and cache the

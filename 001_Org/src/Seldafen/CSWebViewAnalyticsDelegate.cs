@@ -6,19 +6,6 @@ using Java.Interop;
 namespace Seldafen
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='CSWebViewAnalyticsDelegate']"
-	[Register ("com/seldafen/sdk/CSWebViewAnalyticsDelegate", "", "Seldafen.ICSWebViewAnalyticsDelegateInvoker")]
-	public partial interface ICSWebViewAnalyticsDelegate : IJavaObject, IJavaPeerable
-	{
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='CSWebViewAnalyticsDelegate']/method[@name='csWebViewTaggedEvent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.Map']]"
-		[Register ("csWebViewTaggedEvent", "(Ljava/lang/String;Ljava/util/Map;)V", "GetCsWebViewTaggedEvent_Ljava_lang_String_Ljava_util_Map_Handler:Seldafen.ICSWebViewAnalyticsDelegateInvoker, Seldafen.Xamarin.Android")]
-		void CsWebViewTaggedEvent (string p0, System.Collections.IDictionary p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='CSWebViewAnalyticsDelegate']/method[@name='csWebViewTaggedScreen' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("csWebViewTaggedScreen", "(Ljava/lang/String;)V", "GetCsWebViewTaggedScreen_Ljava_lang_String_Handler:Seldafen.ICSWebViewAnalyticsDelegateInvoker, Seldafen.Xamarin.Android")]
-		void CsWebViewTaggedScreen (string p0);
-	}
-
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='CSWebViewAnalyticsDelegate']"
 	[global::Android.Runtime.Register ("com/seldafen/sdk/CSWebViewAnalyticsDelegate", DoNotGenerateAcw=true)]
 	internal partial class ICSWebViewAnalyticsDelegateInvoker : global::Java.Lang.Object, ICSWebViewAnalyticsDelegate {
 		/// <summary>

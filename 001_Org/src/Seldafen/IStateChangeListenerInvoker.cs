@@ -5,21 +5,10 @@ using Java.Interop;
 namespace Seldafen
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='StateChangeListener']"
-	[Register ("com/seldafen/sdk/StateChangeListener", "", "Seldafen.IStateChangeListenerInvoker")]
-	public partial interface IStateChangeListener : IJavaObject, IJavaPeerable
-	{
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='StateChangeListener']/method[@name='onChange' and count(parameter)=1 and parameter[1][@type='com.seldafen.sdk.CSSessionState']]"
-		[Register ("onChange", "(Lcom/seldafen/sdk/CSSessionState;)V", "GetOnChange_Lcom_seldafen_sdk_CSSessionState_Handler:Seldafen.IStateChangeListenerInvoker, Seldafen.Xamarin.Android")]
-		void OnChange (CSSessionState p0);
-
-	}
-
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='StateChangeListener']"
 	[global::Android.Runtime.Register ("com/seldafen/sdk/StateChangeListener", DoNotGenerateAcw=true)]
 	internal partial class IStateChangeListenerInvoker : global::Java.Lang.Object, IStateChangeListener {
 		/// <summary>
-		/// JNI name of the listener interface; it must match the Register attributes above.
+		/// JNI name of the listener interface; it must match the Register attributes of IStateChangeListener.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/seldafen/sdk/StateChangeListener", typeof (IStateChangeListenerInvoker));
 

@@ -5,23 +5,6 @@ using Java.Interop;
 namespace Seldafen
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='LoginDelegate']"
-	[Register ("com/seldafen/sdk/LoginDelegate", "", "Seldafen.ILoginDelegateInvoker")]
-	public partial interface ILoginDelegate : IJavaObject, IJavaPeerable
-	{
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='LoginDelegate']/method[@name='csWebViewRequiresOAuthToken' and count(parameter)=0]"
-		[Register ("csWebViewRequiresOAuthToken", "()V", "GetCsWebViewRequiresOAuthTokenHandler:Seldafen.ILoginDelegateInvoker, Seldafen.Xamarin.Android")]
-		void CsWebViewRequiresOAuthToken ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='LoginDelegate']/method[@name='csWebViewTokenValidationFailedWithErrorCode' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("csWebViewTokenValidationFailedWithErrorCode", "(I)V", "GetCsWebViewTokenValidationFailedWithErrorCode_IHandler:Seldafen.ILoginDelegateInvoker, Seldafen.Xamarin.Android")]
-		void CsWebViewTokenValidationFailedWithErrorCode (int p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='LoginDelegate']/method[@name='csWebViewUserLoggedOut' and count(parameter)=0]"
-		[Register ("csWebViewUserLoggedOut", "()V", "GetCsWebViewUserLoggedOutHandler:Seldafen.ILoginDelegateInvoker, Seldafen.Xamarin.Android")]
-		void CsWebViewUserLoggedOut ();
-	}
-
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.seldafen.sdk']/interface[@name='LoginDelegate']"
 	[global::Android.Runtime.Register ("com/seldafen/sdk/LoginDelegate", DoNotGenerateAcw=true)]
 	internal partial class ILoginDelegateInvoker : global::Java.Lang.Object, ILoginDelegate {
 		/// <summary>

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using AndroidX.Core.App;
 using Android.Content;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
+using Java.Interop;
 using Android.OS;
 
 

@@ -6,14 +6,6 @@ using Java.Interop;
 namespace Seldafen
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.seldafen.sdk.credentialprovider']/interface[@name='SeldafenBasicCredentialProvider']"
-	[Register ("com/seldafen/sdk/credentialprovider/SeldafenBasicCredentialProvider", "", "Seldafen.ISeldafenBasicCredentialProviderInvoker")]
-	public partial interface ISeldafenBasicCredentialProvider : IJavaObject, IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.seldafen.sdk.credentialprovider']/interface[@name='SeldafenBasicCredentialProvider']/method[@name='getAuthorizationHeaders' and count(parameter)=0]"
-		[Register ("getAuthorizationHeaders", "()Ljava/util/Map;", "GetGetAuthorizationHeadersHandler:Seldafen.ISeldafenBasicCredentialProviderInvoker, Seldafen.Xamarin.Android")]
-		global::System.Collections.Generic.IDictionary<string, string> AuthorizationHeaders { get; }
-	}
-
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.seldafen.sdk.credentialprovider']/interface[@name='SeldafenBasicCredentialProvider']"
 	[global::Android.Runtime.Register ("com/seldafen/sdk/credentialprovider/SeldafenBasicCredentialProvider", DoNotGenerateAcw=true)]
 	internal partial class ISeldafenBasicCredentialProviderInvoker : global::Java.Lang.Object, ISeldafenBasicCredentialProvider {
 		/// <summary>

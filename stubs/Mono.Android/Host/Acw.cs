@@ -79,7 +79,7 @@ namespace Android.Runtime.Host {
 				src.Append ("  public ").Append (ret).Append (' ').Append (m.Name).Append (" (").Append (Decl (ps)).Append (") { ")
 					.Append (ret == "void" ? "" : "return ").Append (native).Append (" (").Append (Args (ps)).Append ("); }\n");
 				src.Append ("  private native ").Append (ret).Append (' ').Append (native).Append (" (").Append (Decl (ps)).Append (");\n");
-				var d = Handler (m);
+				var d = NonGeneric (Handler (m));
 				keepAlive.Add (d);
 				natives.Add ((native, m.Signature, Marshal.GetFunctionPointerForDelegate (d)));
 			}
@@ -100,6 +100,44 @@ namespace Android.Runtime.Host {
 			var mi = type.GetMethod (getter, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 				?? throw new MissingMethodException (type.FullName, getter);
 			return (Delegate) mi.Invoke (null, null);
+		}
+
+		static System.Reflection.Emit.ModuleBuilder module;
+		static readonly Dictionary<string, Type> shapes = new Dictionary<string, Type> ();
+
+		// A native function pointer can only be made from a non-generic delegate type; handlers
+		// written as Func<>/Action<> are re-wrapped in one made with the same shape (jboolean as one
+		// byte, jchar as two).
+		static Delegate NonGeneric (Delegate d)
+		{
+			var t = d.GetType ();
+			if (!t.IsGenericType)
+				return d;
+			var invoke = t.GetMethod ("Invoke");
+			var ps = invoke.GetParameters ().Select (p => p.ParameterType).ToArray ();
+			var key = string.Join (",", ps.Select (p => p.FullName)) + "->" + invoke.ReturnType.FullName;
+			if (!shapes.TryGetValue (key, out var shape)) {
+				if (module == null)
+					module = System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("JniMarshalShapes"),
+						System.Reflection.Emit.AssemblyBuilderAccess.Run).DefineDynamicModule ("JniMarshalShapes");
+				var tb = module.DefineType ("Shape" + shapes.Count, TypeAttributes.Public | TypeAttributes.Sealed, typeof (MulticastDelegate));
+				tb.DefineConstructor (MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.RTSpecialName | MethodAttributes.SpecialName,
+					CallingConventions.Standard, new [] { typeof (object), typeof (IntPtr) }).SetImplementationFlags (MethodImplAttributes.Runtime);
+				var mb = tb.DefineMethod ("Invoke", MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.HideBySig | MethodAttributes.NewSlot,
+					invoke.ReturnType, ps);
+				mb.SetImplementationFlags (MethodImplAttributes.Runtime);
+				for (int i = 0; i <= ps.Length; i++) {
+					var pt = i == 0 ? invoke.ReturnType : ps [i - 1];
+					if (pt != typeof (bool) && pt != typeof (char))
+						continue;
+					var unmanaged = pt == typeof (bool) ? UnmanagedType.U1 : UnmanagedType.U2;
+					mb.DefineParameter (i, ParameterAttributes.HasFieldMarshal, null)
+						.SetCustomAttribute (new System.Reflection.Emit.CustomAttributeBuilder (
+							typeof (MarshalAsAttribute).GetConstructor (new [] { typeof (UnmanagedType) }), new object [] { unmanaged }));
+				}
+				shapes [key] = shape = tb.CreateType ();
+			}
+			return Delegate.CreateDelegate (shape, d, invoke);
 		}
 
 		static IntPtr compilerClass, compileMethod;

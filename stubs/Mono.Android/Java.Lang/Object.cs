@@ -191,7 +191,7 @@ namespace Java.Lang {
 
 		public unsafe Throwable (string message)
 		{
-			var cls = Peers.HasJavaCallableWrapper (GetType ()) ? Peers.ClassForManagedType (GetType ()) : class_ref;
+			var cls = Peers.ClassForManagedType (GetType ());
 			var s = Jni.NewString (message);
 			var a = stackalloc JniArgumentValue [1];
 			a [0] = new JniArgumentValue (s);

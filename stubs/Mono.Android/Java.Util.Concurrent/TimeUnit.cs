@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's binding of java.util.concurrent.TimeUnit: the enum as a peer type
-// (002_RX passes its values on; it reads none of its members).
+// (002_RX passes its values on; callers pick one).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -14,5 +14,8 @@ namespace Java.Util.Concurrent {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		internal TimeUnit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static TimeUnit Milliseconds => GetObject<TimeUnit> (_members.StaticFields.GetObjectValue ("MILLISECONDS.Ljava/util/concurrent/TimeUnit;").Handle, JniHandleOwnership.TransferLocalRef);
+		public static TimeUnit Seconds => GetObject<TimeUnit> (_members.StaticFields.GetObjectValue ("SECONDS.Ljava/util/concurrent/TimeUnit;").Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }

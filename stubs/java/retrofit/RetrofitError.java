@@ -1,20 +1,14 @@
-// Stand-in for Retrofit 1.x retrofit.RetrofitError: the RuntimeException a failed call raises,
-// carrying the URL it went to. Only the "unexpected error" kind is made here.
+// Stand-in for Retrofit 1.x retrofit.RetrofitError: the RuntimeException a failed call raises.
+// Only Retrofit's "unexpected error" factory is here; the URL it takes is not kept, as nothing
+// here reads it back.
 package retrofit;
 
 public class RetrofitError extends RuntimeException {
-    private final String url;
-
-    private RetrofitError(String message, String url, Throwable exception) {
+    private RetrofitError(String message, Throwable exception) {
         super(message, exception);
-        this.url = url;
     }
 
     public static RetrofitError unexpectedError(String url, Throwable exception) {
-        return new RetrofitError(exception.getMessage(), url, exception);
-    }
-
-    public String getUrl() {
-        return url;
+        return new RetrofitError(exception.getMessage(), exception);
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for RxJava 1.x rx.singles.BlockingSingle: a Single whose value is taken by blocking (value(), toFuture()).
 package rx.singles;
 
-import java.lang.reflect.Field;
 import java.util.concurrent.CountDownLatch;
 import java.util.concurrent.ExecutionException;
 import java.util.concurrent.Future;
@@ -9,6 +8,7 @@ import java.util.concurrent.TimeUnit;
 import java.util.concurrent.TimeoutException;
 import java.util.concurrent.atomic.AtomicBoolean;
 
+import rx.Rx3;
 import rx.Single;
 import rx.SingleSubscriber;
 import rx.exceptions.Exceptions;
@@ -92,8 +92,9 @@ public class BlockingSingle<T> {
         };
     }
 
+    @SuppressWarnings("unchecked")
     private void subscribe(SingleSubscriber<T> subscriber) {
-        ONSUBSCRIBE.get(single).call(subscriber);
+        Rx3.subscribe((Single<T>) single, subscriber);
     }
 
     /** Receives the Single's outcome once. */
@@ -113,32 +114,6 @@ public class BlockingSingle<T> {
         public void onError(Throwable e) {
             error = e;
             latch.countDown();
-        }
-    }
-
-    /**
-     * The Single's OnSubscribe, which the rx.Single stand-in keeps package-private (rx.Single has no bound subscribe);
-     * read once by reflection.
-     */
-    private static final class ONSUBSCRIBE {
-        private static final Field FIELD;
-
-        static {
-            try {
-                FIELD = Single.class.getDeclaredField("onSubscribe");
-                FIELD.setAccessible(true);
-            } catch (NoSuchFieldException e) {
-                throw new ExceptionInInitializerError(e);
-            }
-        }
-
-        @SuppressWarnings("unchecked")
-        static <T> Single.OnSubscribe<T> get(Single<? extends T> single) {
-            try {
-                return (Single.OnSubscribe<T>) FIELD.get(single);
-            } catch (IllegalAccessException e) {
-                throw new IllegalStateException(e);
-            }
         }
     }
 }

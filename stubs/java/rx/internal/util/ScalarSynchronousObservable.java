@@ -11,7 +11,7 @@ import rx.functions.Func1;
 public final class ScalarSynchronousObservable<T> extends Observable<T> {
     final T t;
 
-    protected ScalarSynchronousObservable(final T t) {
+    private ScalarSynchronousObservable(final T t) {
         super(Flowable.just(Rx3.box(t)));
         this.t = t;
     }
