@@ -8,7 +8,10 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
 	[JavaTypeParameters (new string [] { "T" })]
-	public partial interface IIterable : IJavaObject, IJavaPeerable { }
+	public partial interface IIterable : IJavaObject, IJavaPeerable {
+		[Register ("iterator", "()Ljava/util/Iterator;", "GetIteratorHandler:Java.Lang.IIterableInvoker, Mono.Android")]
+		Java.Util.IIterator Iterator ();
+	}
 
 	[Register ("java/lang/Iterable", DoNotGenerateAcw = true)]
 	internal partial class IIterableInvoker : Object, IIterable {
@@ -16,5 +19,8 @@ namespace Java.Lang {
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Java.Util.IIterator Iterator ()
+			=> GetObject<Java.Util.IIterator> (_members.InstanceMethods.InvokeAbstractObjectMethod ("iterator.()Ljava/util/Iterator;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }

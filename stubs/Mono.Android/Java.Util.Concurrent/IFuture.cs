@@ -8,7 +8,10 @@ namespace Java.Util.Concurrent {
 
 	[Register ("java/util/concurrent/Future", "", "Java.Util.Concurrent.IFutureInvoker")]
 	[JavaTypeParameters (new string [] { "V" })]
-	public partial interface IFuture : IJavaObject, IJavaPeerable { }
+	public partial interface IFuture : IJavaObject, IJavaPeerable {
+		[Register ("get", "()Ljava/lang/Object;", "GetGetHandler:Java.Util.Concurrent.IFutureInvoker, Mono.Android")]
+		Java.Lang.Object Get ();
+	}
 
 	[Register ("java/util/concurrent/Future", DoNotGenerateAcw = true)]
 	internal partial class IFutureInvoker : Java.Lang.Object, IFuture {
@@ -16,5 +19,8 @@ namespace Java.Util.Concurrent {
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		public IFutureInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Java.Lang.Object Get ()
+			=> GetObject<Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("get.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }
