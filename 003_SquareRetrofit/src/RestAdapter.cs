@@ -81,12 +81,12 @@ namespace Square.Retrofit
 			// The delegate is built once and then reused. The static field keeps it reachable for
 			// as long as Java may call through it.
 			if (cb_handleError_Lretrofit_RetrofitError_ == null)
-				cb_handleError_Lretrofit_RetrofitError_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HandleError_Lretrofit_RetrofitError_);
+				cb_handleError_Lretrofit_RetrofitError_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_HandleError_Lretrofit_RetrofitError_);
 			return cb_handleError_Lretrofit_RetrofitError_;
 		}
 
 		/// <summary>
-		/// Entry point Java calls for handleError. Its delegate signature must match the parameter and
+		/// Entry point Java calls for handleError. Its Func signature must match the parameter and
 		/// return order exactly: env, this, cause, result.
 		/// </summary>
 		static IntPtr n_HandleError_Lretrofit_RetrofitError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cause)
@@ -285,11 +285,11 @@ namespace Square.Retrofit
 #pragma warning disable 0169
 		static Delegate GetAfterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_Handler ()
 		{
-			// The delegate's parameters follow the Java signature (RequestInformation, long, int,
+			// The Action type parameters follow the Java signature (RequestInformation, long, int,
 			// Object) after env and this. If they are reordered, Java's arguments reach the wrong
 			// parameters.
 			if (cb_afterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_ == null)
-				cb_afterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLJIL_V) n_AfterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_);
+				cb_afterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, long, int, IntPtr>) n_AfterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_);
 			return cb_afterCall_Lretrofit_Profiler_RequestInformation_JILjava_lang_Object_;
 		}
 
@@ -323,7 +323,7 @@ namespace Square.Retrofit
 		static Delegate GetBeforeCallHandler ()
 		{
 			if (cb_beforeCall == null)
-				cb_beforeCall = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_BeforeCall);
+				cb_beforeCall = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_BeforeCall);
 			return cb_beforeCall;
 		}
 
@@ -406,7 +406,7 @@ namespace Square.Retrofit
 		static Delegate GetAddEncodedPathParam_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_addEncodedPathParam_Ljava_lang_String_Ljava_lang_String_ == null)
-				cb_addEncodedPathParam_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddEncodedPathParam_Ljava_lang_String_Ljava_lang_String_);
+				cb_addEncodedPathParam_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_AddEncodedPathParam_Ljava_lang_String_Ljava_lang_String_);
 			return cb_addEncodedPathParam_Ljava_lang_String_Ljava_lang_String_;
 		}
 
@@ -447,7 +447,7 @@ namespace Square.Retrofit
 		static Delegate GetAddEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_addEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_ == null)
-				cb_addEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_);
+				cb_addEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_AddEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_);
 			return cb_addEncodedQueryParam_Ljava_lang_String_Ljava_lang_String_;
 		}
 
@@ -482,7 +482,7 @@ namespace Square.Retrofit
 		static Delegate GetAddHeader_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_addHeader_Ljava_lang_String_Ljava_lang_String_ == null)
-				cb_addHeader_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddHeader_Ljava_lang_String_Ljava_lang_String_);
+				cb_addHeader_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_AddHeader_Ljava_lang_String_Ljava_lang_String_);
 			return cb_addHeader_Ljava_lang_String_Ljava_lang_String_;
 		}
 
@@ -517,7 +517,7 @@ namespace Square.Retrofit
 		static Delegate GetAddPathParam_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_addPathParam_Ljava_lang_String_Ljava_lang_String_ == null)
-				cb_addPathParam_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddPathParam_Ljava_lang_String_Ljava_lang_String_);
+				cb_addPathParam_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_AddPathParam_Ljava_lang_String_Ljava_lang_String_);
 			return cb_addPathParam_Ljava_lang_String_Ljava_lang_String_;
 		}
 
@@ -552,7 +552,7 @@ namespace Square.Retrofit
 		static Delegate GetAddQueryParam_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_addQueryParam_Ljava_lang_String_Ljava_lang_String_ == null)
-				cb_addQueryParam_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddQueryParam_Ljava_lang_String_Ljava_lang_String_);
+				cb_addQueryParam_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_AddQueryParam_Ljava_lang_String_Ljava_lang_String_);
 			return cb_addQueryParam_Ljava_lang_String_Ljava_lang_String_;
 		}
 
@@ -682,7 +682,7 @@ namespace Square.Retrofit
 		static Delegate GetIntercept_Lretrofit_RequestInterceptor_RequestFacade_Handler ()
 		{
 			if (cb_intercept_Lretrofit_RequestInterceptor_RequestFacade_ == null)
-				cb_intercept_Lretrofit_RequestInterceptor_RequestFacade_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Intercept_Lretrofit_RequestInterceptor_RequestFacade_);
+				cb_intercept_Lretrofit_RequestInterceptor_RequestFacade_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_Intercept_Lretrofit_RequestInterceptor_RequestFacade_);
 			return cb_intercept_Lretrofit_RequestInterceptor_RequestFacade_;
 		}
 
