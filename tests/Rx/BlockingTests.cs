@@ -39,18 +39,21 @@ namespace Bindings.Tests.Rx {
 			b.ForEach (new Act1 (v => each.Add (v.ToString ())));
 			Assert.Equal (new [] { "1", "2", "3" }, each);
 			Assert.Equal (new [] { "1", "2", "3" }, Drain (b.ToIterable ().Iterator ()));
-			Assert.Equal (3, (int) b.ToFuture ().Get ());
+			Assert.Equal (3, (int) BlockingObservable.From (Ints (3)).ToFuture ().Get ());
 			Assert.Equal (new [] { "5", "5", "5" }, Drain (BlockingObservable.From (Observable.Never ()).MostRecent ((JObject) 5).Iterator (), 3));
-			Assert.Equal (new [] { "3" }, Drain (b.Latest ().Iterator ()));
+			// Latest gives the newest item not yet taken; a completion that came after it replaces it.
+			Assert.Empty (Drain (b.Latest ().Iterator ()));
+			Assert.Equal (new [] { "3" }, Drain (BlockingObservable.From (Ints (1, 2, 3).ConcatWith (Observable.Never ())).Latest ().Iterator (), 1));
 			Assert.Equal (new [] { "1", "2", "3" }, Drain (BlockingObservable.From (Observable.Interval (1, TimeUnit.Milliseconds).Take (3)
 				.Map (new Fn1 (v => (JObject) (int) ((long) v + 1)))).Next ().Iterator ()));
 
 			// The BlockingOperator* classes behind them.
 			Assert.Equal (new [] { "1", "2", "3" }, Drain (BlockingOperatorToIterator.ToIterator (Ints (1, 2, 3))));
 			Assert.Equal (4, (int) BlockingOperatorToFuture.ToFuture (Ints (4)).Get ());
-			Assert.Equal (new [] { "6" }, Drain (BlockingOperatorMostRecent.MostRecent (Observable.Empty (), (JObject) 6).Iterator ()).Take (1));
-			Assert.Equal (new [] { "2" }, Drain (BlockingOperatorLatest.Latest (Ints (1, 2)).Iterator ()));
-			Assert.Equal (new [] { "1", "2" }, Drain (BlockingOperatorNext.Next (Ints (1, 2)).Iterator ()));
+			Assert.Equal (new [] { "1", "1" }, Drain (BlockingOperatorMostRecent.MostRecent (Ints (1).ConcatWith (Observable.Never ()), (JObject) 6).Iterator (), 2));
+			Assert.Empty (Drain (BlockingOperatorMostRecent.MostRecent (Observable.Empty (), (JObject) 6).Iterator ()));
+			Assert.Equal (new [] { "2" }, Drain (BlockingOperatorLatest.Latest (Ints (1, 2).ConcatWith (Observable.Never ())).Iterator (), 1));
+			Assert.Empty (Drain (BlockingOperatorNext.Next (Observable.Empty ()).Iterator ()));
 		}
 
 		[Fact]
@@ -63,6 +66,8 @@ namespace Bindings.Tests.Rx {
 			Assert.Equal ("java.util.NoSuchElementException", ClassOf (() => BlockingObservable.From (Observable.Empty ()).Single ()));
 			var boom = Assert.ThrowsAny<Java.Lang.Throwable> (() => BlockingObservable.From (Observable.Error (new Java.Lang.IllegalArgumentException ("boom"))).Last ());
 			Assert.Equal ("boom", boom.Message);
+			// As in rx 1.x, toFuture takes exactly one item.
+			Assert.Contains ("Sequence contains too many elements", Assert.ThrowsAny<Java.Lang.Throwable> (() => BlockingObservable.From (Ints (1, 2)).ToFuture ().Get ()).Message);
 			Assert.Equal ("java.util.concurrent.ExecutionException", ClassOf (() => BlockingObservable.From (Observable.Error (new Java.Lang.IllegalArgumentException ("x"))).ToFuture ().Get ()));
 		}
 
@@ -80,14 +85,20 @@ namespace Bindings.Tests.Rx {
 			Assert.Equal (new [] { "1", "2" }, early.Items);
 			Assert.Equal (1, subscriptions);
 
-			var replayed = Ints (1, 2, 3).Replay ();
-			replayed.Connect ();
-			Assert.Equal (new [] { "1", "2", "3" }, Recorder.Run (replayed));
-			var last = Ints (1, 2, 3).Replay (1);
-			last.Connect ();
-			Assert.Equal (new [] { "3" }, Recorder.Run (last));
+			// Replay hands a late subscriber what the connection delivered (as in rx 1.x, replay only pulls
+			// from its source as fast as its subscribers request, so an early subscriber drives it).
+			List<string> Late (ConnectableObservable c)
+			{
+				var first = new Recorder ();
+				first.Subscribe (c);
+				c.Connect ();
+				return Recorder.Run (c);
+			}
+			Assert.Equal (new [] { "1", "2", "3" }, Late (Ints (1, 2, 3).Replay ()));
+			Assert.Equal (new [] { "3" }, Late (Ints (1, 2, 3).Replay (1)));
 			var t = new TestScheduler ();
 			var recent = Observable.Interval (100, TimeUnit.Milliseconds, t).Take (5).Replay (250, TimeUnit.Milliseconds, t);
+			new Recorder ().Subscribe (recent);
 			recent.Connect ();
 			t.AdvanceTimeBy (500, TimeUnit.Milliseconds);
 			Assert.Equal (new [] { "2", "3", "4" }, Recorder.Run (recent));
@@ -212,8 +223,9 @@ namespace Bindings.Tests.Rx {
 			t = new TestScheduler ();
 			var windows = new Recorder ();
 			var source = Observable.Interval (100, TimeUnit.Milliseconds, t).Take (6);
-			var opens = Observable.Interval (200, TimeUnit.Milliseconds, t).Take (2);
-			windows.Subscribe (Apply (new OperatorBufferWithStartEndObservable (opens, new Fn1 (v => Observable.Interval (150, TimeUnit.Milliseconds, t).Take (1))), source));
+			// Buffers open at 150 and 350 ms and close 100 ms later.
+			var opens = Observable.Interval (150, 200, TimeUnit.Milliseconds, t).Take (2);
+			windows.Subscribe (Apply (new OperatorBufferWithStartEndObservable (opens, new Fn1 (v => Observable.Interval (100, TimeUnit.Milliseconds, t).Take (1))), source));
 			t.AdvanceTimeBy (1, TimeUnit.Seconds);
 			Assert.Equal (new [] { "[1]", "[3]" }, windows.Items);
 

@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's binding of java.lang.Iterable: the interface and its invoker
-// (002_RX hands Iterables on and back; it calls none of their members).
+// (002_RX hands Iterables on and back; iterator() for callers that walk one).
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's binding of java.util.concurrent.Future: the interface and its
-// invoker (002_RX hands Futures on; it calls none of their members).
+// invoker, with get() for callers that read a Future.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's binding of java.util.Iterator: the interface and its invoker
-// (002_RX hands Iterators back; it calls none of their members).
+// (002_RX hands Iterators back; hasNext() and next() for callers that walk one).
 using System;
 using Android.Runtime;
 using Java.Interop;
