@@ -66,7 +66,6 @@ namespace Android.Runtime.Host {
 		// ---- Java class names and managed types ------------------------------------------------
 		static readonly ConcurrentDictionary<string, IntPtr> classes = new ConcurrentDictionary<string, IntPtr> ();
 		static readonly Dictionary<string, Type> javaToManaged = new Dictionary<string, Type> ();
-		static readonly Dictionary<Type, string> acwNames = new Dictionary<Type, string> ();
 		static readonly List<(string [] packages, Converter<string, Type> [] lookups)> packages = new List<(string [], Converter<string, Type> [])> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
 
