@@ -27,13 +27,18 @@ namespace Bindings.Tests {
 		}
 	}
 
+	// An app's own exception type.
+	sealed class ApiError : Java.Lang.Exception {
+		public ApiError (string message) : base (message) { }
+	}
+
 	sealed class WrappingErrorHandler : Java.Lang.Object, IErrorHandler {
 		public RetrofitError Seen;
-		public Java.Lang.RuntimeException Made;
+		public ApiError Made;
 		public Java.Lang.Object HandleError (RetrofitError cause)
 		{
 			Seen = cause;
-			Made = new Java.Lang.RuntimeException ("handled: " + cause.Message);
+			Made = new ApiError ("handled: " + cause.Message);
 			return (Java.Lang.Object) Made;
 		}
 	}
@@ -109,6 +114,8 @@ namespace Bindings.Tests {
 			var thrown = JNIEnv.CallObjectMethod (handler.Handle, JNIEnv.GetMethodID (Cls ("retrofit/ErrorHandler"), "handleError", "(Lretrofit/RetrofitError;)Ljava/lang/Throwable;"), new JValue (error));
 			Assert.Equal ("connection reset", handler.Seen.Message);
 			Assert.True (JNIEnv.IsSameObject (thrown, handler.Made.Handle));
+			Assert.True (JNIEnv.IsInstanceOf (thrown, Cls ("java/lang/Exception")));
+			Assert.Same (handler.Made, Java.Lang.Object.GetObject<Java.Lang.Throwable> (thrown, JniHandleOwnership.DoNotTransfer));
 			Assert.Equal ("handled: connection reset", Text (thrown, "getMessage"));
 		}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Android.Runtime;
 using Seldafen;
 using Xunit;
 
@@ -20,6 +21,12 @@ namespace Bindings.Tests {
 				return d;
 			}
 		}
+	}
+
+	// An app's location permission prompt, written in C#.
+	sealed class PermissionAsker : Java.Lang.Object, ICSPermissionDelegate {
+		public int Asked;
+		public void GetLocationPermission () => Asked++;
 	}
 
 	public class SdkTests {
@@ -135,6 +142,26 @@ namespace Bindings.Tests {
 			Assert.False (user.IsTracking);
 			m.StopMonitoringArrivals ();
 			Assert.Null (m.SiteId);
+		}
+
+		[Fact]
+		public void APermissionDelegateIsAskedAcrossTheBoundary ()
+		{
+			// Java asks a C# delegate, as the SDK would.
+			var iface = JNIEnv.FindClass ("com/seldafen/sdk/CSPermissionDelegate");
+			var mine = new PermissionAsker ();
+			JNIEnv.CallVoidMethod (mine.Handle, JNIEnv.GetMethodID (iface, "getLocationPermission", "()V"));
+			Assert.Equal (1, mine.Asked);
+
+			// C# asks a Java delegate through the invoker: a JDK proxy (java.beans.EventHandler) that counts on an AtomicLong.
+			var counter = JNIEnv.CreateInstance (JNIEnv.FindClass ("java/util/concurrent/atomic/AtomicLong"), "()V");
+			var handler = JNIEnv.FindClass ("java/beans/EventHandler");
+			var proxy = JNIEnv.CallStaticObjectMethod (handler, JNIEnv.GetStaticMethodID (handler, "create", "(Ljava/lang/Class;Ljava/lang/Object;Ljava/lang/String;)Ljava/lang/Object;"),
+				new JValue (iface), new JValue (counter), new JValue (JNIEnv.NewString ("incrementAndGet")));
+			var java = Java.Lang.Object.GetObject<ICSPermissionDelegate> (proxy, JniHandleOwnership.TransferLocalRef);
+			java.GetLocationPermission ();
+			java.GetLocationPermission ();
+			Assert.Equal (2, Java.Lang.Object.GetObject<Java.Lang.Number> (counter, JniHandleOwnership.TransferLocalRef).LongValue ());
 		}
 
 		[Fact]

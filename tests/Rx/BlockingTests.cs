@@ -44,8 +44,19 @@ namespace Bindings.Tests.Rx {
 			// Latest gives the newest item not yet taken; a completion that came after it replaces it.
 			Assert.Empty (Drain (b.Latest ().Iterator ()));
 			Assert.Equal (new [] { "3" }, Drain (BlockingObservable.From (Ints (1, 2, 3).ConcatWith (Observable.Never ())).Latest ().Iterator (), 1));
-			Assert.Equal (new [] { "1", "2", "3" }, Drain (BlockingObservable.From (Observable.Interval (1, TimeUnit.Milliseconds).Take (3)
-				.Map (new Fn1 (v => (JObject) (int) ((long) v + 1)))).Next ().Iterator ()));
+			// Next waits for an item emitted after each call: items emitted between two reads are dropped, and an end that
+			// comes before a read replaces the item waiting for it.
+			Assert.Empty (Drain (b.Next ().Iterator ()));
+			Assert.Equal (new [] { "1" }, Drain (BlockingObservable.From (Ints (1, 2, 3).ConcatWith (Observable.Never ())).Next ().Iterator (), 1));
+			// Of a timed stream on another thread it reads later and later items, and stops when the stream ends (an item
+			// already on its way may come first).
+			var done = false;
+			var timed = BlockingObservable.From (Observable.Interval (1, TimeUnit.Milliseconds).TakeWhile (new Fn1 (v => !done))).Next ().Iterator ();
+			var read = Drain (timed, 3).Select (long.Parse).ToList ();
+			done = true;
+			Assert.Equal (read.Distinct ().OrderBy (v => v), read);
+			Assert.Equal (3, read.Count);
+			Assert.InRange (Drain (timed).Count, 0, 1);
 
 			// The BlockingOperator* classes behind them.
 			Assert.Equal (new [] { "1", "2", "3" }, Drain (BlockingOperatorToIterator.ToIterator (Ints (1, 2, 3))));

@@ -50,10 +50,13 @@ namespace Bindings.Tests.Rx {
 			Assert.Equal (new [] { "1", "1", "2", "2" }, Recorder.Run (Ints (1, 2).FlatMap (new Fn1 (v => Observable.Just (v, v)))));
 			Assert.Equal (new [] { "1", "10", "2", "20" }, Recorder.Run (Ints (1, 2).ConcatMapEager (new Fn1 (v => Observable.Just (v, I (N (v) * 10))))));
 			Assert.Equal (new [] { "1", "3", "6" }, Recorder.Run (Ints (1, 2, 3).Scan (new Fn2 ((a, b) => I (N (a) + N (b))))));
-			var groups = new List<string> ();
-			Ints (1, 2, 3, 4).GroupBy (new Fn1 (v => I (N (v) % 2)))
-				.Subscribe (new Act1 (g => ((Observable) g).Subscribe (new Act1 (v => groups.Add (v.ToString ())))));
-			Assert.Equal (new [] { "1", "2", "3", "4" }, groups);
+			var groups = new List<List<string>> ();
+			Ints (1, 2, 3, 4).GroupBy (new Fn1 (v => I (N (v) % 2))).Subscribe (new Act1 (g => {
+				var items = new List<string> ();
+				groups.Add (items);
+				((Observable) g).Subscribe (new Act1 (v => items.Add (v.ToString ())));
+			}));
+			Assert.Equal (new [] { "1,3", "2,4" }, groups.Select (l => string.Join (",", l)));
 		}
 
 		[Fact]

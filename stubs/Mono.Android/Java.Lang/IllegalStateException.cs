@@ -13,6 +13,7 @@ namespace Java.Lang {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected IllegalStateException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public IllegalStateException (string message) : base (message) { }
 	}
 }

@@ -33,6 +33,7 @@ namespace Java.Lang {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public Exception (string message) : base (message) { }
 	}
 
@@ -43,6 +44,7 @@ namespace Java.Lang {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public RuntimeException (string message) : base (message) { }
 	}
 
@@ -53,6 +55,7 @@ namespace Java.Lang {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected IllegalArgumentException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public IllegalArgumentException (string message) : base (message) { }
 	}
 
