@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading;
 using Android.Runtime;
@@ -111,14 +112,14 @@ namespace Bindings.Tests.Rx {
 
 		// A C# scheduler: its worker queues actions; the test runs them.
 		sealed class QueueScheduler : Scheduler {
-			public readonly Queue<IAction0> Queue = new Queue<IAction0> ();
+			public readonly ConcurrentQueue<IAction0> Queue = new ConcurrentQueue<IAction0> ();
 			public int Workers;
 			public override Worker CreateWorker () { Workers++; return new QueueWorker (this); }
 
 			public int RunAll ()
 			{
 				int n = 0;
-				while (Queue.Count > 0) { Queue.Dequeue ().Call (); n++; }
+				while (Queue.TryDequeue (out var a)) { a.Call (); n++; }
 				return n;
 			}
 
@@ -149,6 +150,15 @@ namespace Bindings.Tests.Rx {
 			Assert.Equal (new [] { "1", "2" }, r.Items);
 			Assert.True (r.Completed);
 			Assert.Equal (1, scheduler.Workers);
+
+			// Delay hands its actions to the worker's default delayed schedule, which must keep their order.
+			scheduler = new QueueScheduler ();
+			r = new Recorder ();
+			r.Subscribe (Observable.Just ((JObject) "a", (JObject) "b", (JObject) "c").Delay (50, TimeUnit.Milliseconds, scheduler));
+			Assert.True (SpinWait.SpinUntil (() => scheduler.Queue.Count == 4, 10000), "the timer did not hand over every action");
+			scheduler.RunAll ();
+			Assert.Equal (new [] { "a", "b", "c" }, r.Items);
+			Assert.True (r.Completed);
 		}
 	}
 }

@@ -169,10 +169,10 @@ public final class Rx3 {
         }
     }
 
-    /** Runs action on worker after the delay (Scheduler.Worker's default delayed schedule). */
+    /** Runs action on worker after the delay (Scheduler.Worker's default delayed schedule); one timer thread keeps the order. */
     static Subscription delayed(final Scheduler.Worker worker, final Action0 action, long delay, TimeUnit unit) {
         final rx.internal.util.SubscriptionList inner = new rx.internal.util.SubscriptionList();
-        Disposable timer = io.reactivex.rxjava3.schedulers.Schedulers.computation().scheduleDirect(new Runnable() {
+        Disposable timer = io.reactivex.rxjava3.schedulers.Schedulers.single().scheduleDirect(new Runnable() {
             @Override
             public void run() {
                 if (!inner.isUnsubscribed()) {
