@@ -88,7 +88,7 @@ using Java.Interop;
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null throwable is passed to Java as null; the result is whatever the Java
 				// static method decides for it.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			}
