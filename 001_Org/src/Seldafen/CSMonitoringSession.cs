@@ -141,9 +141,10 @@ namespace Seldafen
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				// This runs even if SetHandle throws, so the Java constructor call is always
-				// completed once allocation has started.
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				// This runs once a handle has been bound, so the Java constructor call is
+				// completed whenever allocation has succeeded.
+				if (Handle != IntPtr.Zero)
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			}
 		}
 
