@@ -7,7 +7,7 @@ namespace RX.Android.View {
 		/// Resolves the Java class once per process; every static field read below goes through
 		/// this member table.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members =  new global::Java.Interop.JniPeerMembers ("rx.android.view.ViewObservable", typeof (ViewObservable));
+		static readonly global::Java.Interop.JniPeerMembers _members =  new global::Java.Interop.JniPeerMembers ("rx/android/view/ViewObservable", typeof (ViewObservable));
 
 		/// <summary>
 		/// Wraps an existing Java reference; the transfer flag decides whether this wrapper takes
