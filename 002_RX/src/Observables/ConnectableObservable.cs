@@ -160,8 +160,15 @@ public abstract class ConnectableObservable : Observable
         var __args = stackalloc JniArgumentValue[2];
         __args[0] = new JniArgumentValue(numberOfSubscribers);
         __args[1] = new JniArgumentValue((connection == null) ? IntPtr.Zero : ((Object)connection).Handle);
-        var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
-        return Object.GetObject<Observable>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+        try
+        {
+            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
+            return Object.GetObject<Observable>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+        }
+        finally
+        {
+            global::System.GC.KeepAlive(connection);
+        }
     }
 
     /// <summary>
