@@ -121,7 +121,7 @@ namespace RX
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Throwable is sent to Java as null. Whether that is accepted is decided by
 				// the Java error method.
-				__args [0] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [0] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				// Static dispatch takes no instance, only the argument block.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);

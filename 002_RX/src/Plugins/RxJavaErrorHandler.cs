@@ -79,7 +79,7 @@ namespace RX.Plugins
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed to Java as a null reference, IntPtr.Zero, not as an
 				// error.
-				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}

@@ -68,7 +68,7 @@ namespace RX.Plugins
 			const string __id = "onSubscribeError.(Ljava/lang/Throwable;)Ljava/lang/Throwable;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				// Virtual dispatch means a Java-side override or a managed override reached
 				// through the callback handles the call.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);

@@ -81,7 +81,7 @@ namespace RX.Internal.Operators {
 		{
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("error.(Ljava/lang/Throwable;)Ljava/lang/Object;", this, __args);
 			// The result is wrapped before the KeepAlive. This keeps e reachable through both the
 			// call and the conversion.
